@@ -10,7 +10,7 @@ public static class FBShare {
 	
 	public static void ShareBrag()
 	{
-		string shareOWLink = ServerURL + "sharing/share.php";
+		string shareLink = ServerURL + "sharing/share.php";
 		
 		// Stays 0 when no object named "Board" is in the scene, so the message then reports zero
 		// stars.
@@ -24,7 +24,7 @@ public static class FBShare {
 		int level = LevelLoader.instance.level;
 		
 		FB.ShareLink(
-			new Uri(shareOWLink),
+			new Uri(shareLink),
 			"Christmas Candy Matching Games. Checkout my score!",
 			"I am on a roll! I earned " + star.ToString() + " stars when completing level " + level.ToString () + " in Christmas Candy Match 3! Play for free and see how you measure up!",
 			null,
